@@ -12,8 +12,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// reach these through reflection on platforms without JIT. Adding a stub means copying one of
 	/// the three shapes below exactly.
 	/// </summary>
-	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Preserve keeps Unity's managed code stripping from removing this method, and with it

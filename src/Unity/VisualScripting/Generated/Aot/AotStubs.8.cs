@@ -19,7 +19,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// carry [Preserve] so the stripping step keeps them, even though nothing here calls them.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each stub is named for one type and one operator. [Preserve] keeps the stub itself, and
