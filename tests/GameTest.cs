@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using UnityEngine;
 using Xunit;
 
@@ -20,4 +22,23 @@ public abstract class GameTest
     }
 
     protected static GameManager Manager => GameManager.instance;
+
+    protected static GameObject Find(string name) => GameObject.Find(name);
+
+    /// <summary>What the commands write to the console.</summary>
+    protected static string Logged(params string[] commands)
+    {
+        TextWriter console = Console.Out;
+        var log = new StringWriter();
+        Console.SetOut(log);
+        try
+        {
+            Run(commands);
+        }
+        finally
+        {
+            Console.SetOut(console);
+        }
+        return log.ToString();
+    }
 }
