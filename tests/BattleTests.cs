@@ -58,6 +58,17 @@ public class BattleTests : GameTest
     }
 
     [Fact]
+    public void OutsideTheZoneNoRollIsMade()
+    {
+        Run("click Play", "click Wayout", "wait 1", "axis Vertical 1", "wait 2", "axis Vertical -1");
+        Random.InitState(ThreeEnemies);
+        string log = Logged("wait 12");
+        Assert.Contains("player exited zone", log);
+        Assert.DoesNotContain("PlayerPos", log);
+        Assert.Equal(Scenes.Dungeon, Scene);
+    }
+
+    [Fact]
     public void ABattleIsFoughtAndWonAndContinueGoesBackToTheSavedSpot()
     {
         EnterBattle(TwoEnemies);
