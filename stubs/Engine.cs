@@ -14,7 +14,6 @@ namespace UnityEngine
 
     public enum KeyCode
     {
-        None,
         Escape,
         LeftShift,
         RightShift,
@@ -67,7 +66,6 @@ namespace UnityEngine
     {
         None,
         Locked,
-        Confined,
     }
 
     public static class Cursor
