@@ -135,10 +135,10 @@ namespace UnityEngine
                 awoken = true;
                 Host.Send(this, "Awake");
             }
-            bool nowLive = !destroying && awoken && isEnabled && gameObject.activeInHierarchy;
-            if (nowLive == running) return;
-            running = nowLive;
-            Host.Send(this, nowLive ? "OnEnable" : "OnDisable");
+            bool nowRunning = !destroying && awoken && isEnabled && gameObject.activeInHierarchy;
+            if (nowRunning == running) return;
+            running = nowRunning;
+            Host.Send(this, nowRunning ? "OnEnable" : "OnDisable");
         }
     }
 
