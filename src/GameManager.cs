@@ -41,6 +41,7 @@ public class GameManager : MonoBehaviour
         else
         {
             Destroy(gameObject);
+            return;
         }
 
         // On first wake this resets the shared stats asset; QuitToTitle clears the flag again.

@@ -12,9 +12,9 @@ public class MagicInteraction : MonoBehaviour, Interface_Interactable
         if(gameManager != null){
             if(gameManager.ItemExists(1)){
                 InventoryItem flower = gameManager.GetInventoryItem(1);
-                // The cost is twice the current magic, e.g. magic 3 needs 6 flowers; the flowers
-                // are only checked against this cost and the count stays the same.
+                // The cost is twice the current magic, e.g. magic 3 takes 6 flowers.
                 if (flower.Quantity >= gameManager.playerStats.magic * 2){
+                    flower.Quantity -= gameManager.playerStats.magic * 2;
                     gameManager.playerStats.magic++;
                     gameManager.InteractionText.text = "Thanks for the flowers here let me increase you Magic, you now have " + flower.Quantity + " flowers";
                 }else{

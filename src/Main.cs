@@ -170,6 +170,11 @@ public class Main : MonoBehaviour
     }
     public void Magicattack()
     {
+        // Magic and Heal cost 1 MP each, so without mana neither can be chosen.
+        if (gameManager.playerStats.currentMP < 1)
+        {
+            return;
+        }
         playerchoices.SetActive(false);
         playerinfoObject.SetActive(false);
         backbtn.SetActive(true);
@@ -181,6 +186,10 @@ public class Main : MonoBehaviour
     /// </summary>
     public void heal()
     {
+        if (gameManager.playerStats.currentMP < 1)
+        {
+            return;
+        }
         playerchoices.SetActive(false);
         playerinfoObject.SetActive(false);
         PlayerChoice = 3;

@@ -167,7 +167,7 @@ public class ThirdPersonPlayerController : MonoBehaviour
 
     /// <summary>
     /// A sphere cast of size radius from the offset origin for distance on groundLayer; a miss
-    /// marks the player as falling.
+    /// marks the player as falling and no longer grounded, so a step off a ledge allows no jump.
     /// </summary>
     private void CheckGround()
     {
@@ -178,6 +178,7 @@ public class ThirdPersonPlayerController : MonoBehaviour
         if (!isGrounded2)
         {
             isFalling = true;
+            isGrounded = false;
         }
     }
     private void HandleFallingAndLanding()

@@ -22,9 +22,9 @@ public class interacter : MonoBehaviour
             if (numFound > 0) {
                 interactable = colliders[0].GetComponent<Interface_Interactable>();
                 if (interactable != null){
-                    // The prompt is set up once while displayed, so moving between two
-                    // interactables without leaving range keeps the first prompt text.
-                    if (!interactionUI.IsDisplayed) {
+                    // The prompt is set up when shown, and again when another interactable in
+                    // range has a different prompt.
+                    if (!interactionUI.IsDisplayed || interactionUI.promptText.text != interactable.interactionPrompt) {
                         interactionUI.setup(interactable.interactionPrompt);
                     }
                     // Interact fires on the frame the button goes down, not while it is held.

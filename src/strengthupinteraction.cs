@@ -25,9 +25,9 @@ public class strengthupinteraction : MonoBehaviour, Interface_Interactable
             {
                 InventoryItem item = gameManager.GetInventoryItem(1);
 
-                // The flower count is compared but not reduced.
                 if(item.Quantity >= (gameManager.playerStats.strength * 2))
                 {
+                    item.Quantity -= gameManager.playerStats.strength * 2;
                     gameManager.playerStats.strength++;
                     gameManager.InteractionText.text = "Thanks for the flowers here let me increase you stength, you now have "+ item.Quantity.ToString()+" flowers";
                 }

@@ -152,6 +152,18 @@ public class BattleTests : GameTest
     }
 
     [Fact]
+    public void WithoutManaMagicAndHealingCannotBeChosen()
+    {
+        EnterBattle(OneEnemy);
+        Scenes.Stats.currentMP = 0;
+        Run("click Magic");
+        Assert.Empty(TargetButtons);
+        Assert.DoesNotContain("Processing entity", Round("click Heal"));
+        Assert.Equal(0, Scenes.Stats.currentMP);
+        Assert.NotNull(Find("CombatUI/PlayerChoices"));
+    }
+
+    [Fact]
     public void ADefeatedEnemyIsHiddenAndHasNoButtonAndNoTurn()
     {
         EnterBattle(TwoEnemies);

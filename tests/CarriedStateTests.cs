@@ -15,6 +15,7 @@ public class CarriedStateTests : GameTest
         manager.inventory.Add(new InventoryItem(1, "Basic Flower", 3));
         manager.farmTeir = 1;
         manager.IsPlanted = true;
+        Scenes.Stats.strength = 9;
 
         Run("click Play");
         SceneManager.LoadScene(Scenes.MainMenu);
@@ -30,6 +31,7 @@ public class CarriedStateTests : GameTest
         Assert.Equal(3, manager.GetInventoryItem(1).Quantity);
         Assert.Equal(1, manager.farmTeir);
         Assert.True(manager.IsPlanted);
+        Assert.Equal(9, Scenes.Stats.strength);
     }
 
     [Fact]

@@ -91,6 +91,16 @@ public class MovementTests : GameTest
     }
 
     [Fact]
+    public void NoJumpAfterWalkingOffALedge()
+    {
+        Run("hold LeftShift", "axis Horizontal 1", "wait 3", "axis Horizontal 0");
+        Assert.True(Player.transform.position.y < 0);
+        float falling = Player.GetComponent<Rigidbody>().velocity.y;
+        Run("press Jump");
+        Assert.True(Player.GetComponent<Rigidbody>().velocity.y < falling);
+    }
+
+    [Fact]
     public void FallingPlaysInTheAirAndLandingOnTheGround()
     {
         Player.transform.position = new Vector3(2, 3, 0);

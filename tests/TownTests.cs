@@ -168,9 +168,10 @@ public class TownTests : GameTest
         Assert.Equal("Looks like you need more flowers than yuo have right now. you have " + flowers.Quantity + " flowers, and need " + before * 2 + " flowers", Ask());
         Assert.Equal(before, Stat());
 
-        flowers.Quantity++;
-        Assert.Equal("Thanks for the flowers here let me increase you " + stat + ", you now have " + flowers.Quantity + " flowers", Ask());
+        flowers.Quantity += 3;
+        Assert.Equal("Thanks for the flowers here let me increase you " + stat + ", you now have 2 flowers", Ask());
         Assert.Equal(before + 1, Stat());
+        Assert.Equal(2, flowers.Quantity);
     }
 
     [Fact]
