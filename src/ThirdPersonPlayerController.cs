@@ -1,6 +1,4 @@
-using System.Numerics;
 using UnityEngine;
-using Vector3 = UnityEngine.Vector3;
 
 
 /// <summary>
