@@ -25,7 +25,7 @@ public class ThirdPersonPlayerController : MonoBehaviour
     public LayerMask groundLayer;
     private RaycastHit hitInfo;
     public float rayCastOriginOffset;
-    private bool isGrounded2;
+    private bool isGroundBelow;
     public float radius = 0.1f;
     public float distance = 0.5f;
 
@@ -171,9 +171,9 @@ public class ThirdPersonPlayerController : MonoBehaviour
     {
         Vector3 raycastOrigin = transform.position;
         raycastOrigin.y += rayCastOriginOffset;
-        isGrounded2 = Physics.SphereCast(raycastOrigin, radius, -Vector3.up, out hitInfo, distance, groundLayer);
+        isGroundBelow = Physics.SphereCast(raycastOrigin, radius, -Vector3.up, out hitInfo, distance, groundLayer);
 
-        if (!isGrounded2)
+        if (!isGroundBelow)
         {
             isFalling = true;
             isGrounded = false;
@@ -186,7 +186,7 @@ public class ThirdPersonPlayerController : MonoBehaviour
             
             animatorManager.PlayTargetAnimation("Falling");
             // Landing needs both the sphere cast and the Ground collision flag to agree.
-            if(isGrounded2 && isGrounded)
+            if(isGroundBelow && isGrounded)
             {
                 animatorManager.PlayTargetAnimation("Landing");
                 isFalling = false;
@@ -216,7 +216,7 @@ public class ThirdPersonPlayerController : MonoBehaviour
         Gizmos.color = Color.blue;
         Gizmos.DrawLine(originPoint, endPoint);
 
-        if (isGrounded2)
+        if (isGroundBelow)
         {
             Gizmos.color = Color.yellow;
             Gizmos.DrawLine(originPoint, hitInfo.point);
