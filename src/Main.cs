@@ -82,12 +82,8 @@ public class Main : MonoBehaviour
         Cursor.visible = true;
 
         gameManager = GameManager.instance;
-        var PlayerHP = gameManager.playerStats;
-        // Parsed through ToString so the value reaches EntitySpeed as a plain int whatever type
-        // the stat field holds.
-        int tempspeedcurrent = int.Parse(gameManager.playerStats.speed.ToString());
 
-        entitySpeeds.Add(new EntitySpeed { entity = player_stat_being, speed = tempspeedcurrent });
+        entitySpeeds.Add(new EntitySpeed { entity = player_stat_being, speed = gameManager.playerStats.speed });
         int numObject = Random.Range(minEnemeny, maxEnemeny);
         for (int i = 0; i < numObject; i++)
         {
@@ -224,7 +220,7 @@ public class Main : MonoBehaviour
         }
         // Loss is checked before victory, so if both sides fall in the same round the player
         // loses.
-        if(int.Parse(gameManager.playerStats.currentHP.ToString()) <= 0)
+        if(gameManager.playerStats.currentHP <= 0)
         {
             currentState = BattleState.BattleEndLost;
         }
