@@ -168,9 +168,9 @@ public class GameManager : MonoBehaviour
     public void switchScene(){
         // The level number comes from a Visual Scripting variable on the LevelID object; a value
         // that is not an int, or any number other than 1, 2 or 3, loads nothing.
-        var thing = Variables.Object(LevelIDMain).Get("LevelID");
-        Debug.Log("switch to scene: " + thing);
-        if (thing is int value){
+        var levelID = Variables.Object(LevelIDMain).Get("LevelID");
+        Debug.Log("switch to scene: " + levelID);
+        if (levelID is int value){
         switch (value){
             case 0:
             Debug.Log("you forgot to add a wayout");
