@@ -7,7 +7,7 @@ using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using Xunit;
 
-/// <summary>Jobs 12 and 13: random encounters in the dungeon and the turn-based battle.</summary>
+/// <summary>Random encounters in the dungeon and the turn-based battle.</summary>
 public class BattleTests : GameTest
 {
     // Seeds for Unity's Random: the first roll misses, or hits and then gives 1, 2 or 3 enemies.

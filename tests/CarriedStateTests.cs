@@ -2,7 +2,7 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 using Xunit;
 
-/// <summary>Jobs 16 and 17: what survives scene loads, and the timers.</summary>
+/// <summary>What survives scene loads, and the timers.</summary>
 public class CarriedStateTests : GameTest
 {
     [Fact]

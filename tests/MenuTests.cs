@@ -3,7 +3,7 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 using Xunit;
 
-/// <summary>Jobs 1 to 4: the main menu, pause, quitting and the level switch.</summary>
+/// <summary>The main menu, pause, quitting and the level switch.</summary>
 public class MenuTests : GameTest
 {
     static string Scene => SceneManager.GetActiveScene().name;

@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-/// <summary>Jobs 14 and 15: the player's movement and the third-person camera.</summary>
+/// <summary>The player's movement and the third-person camera.</summary>
 public class MovementTests : GameTest
 {
     static GameObject Player => Find("Player");

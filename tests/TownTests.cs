@@ -2,7 +2,7 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 using Xunit;
 
-/// <summary>Jobs 5 to 11: the prompts and every interactable of the town.</summary>
+/// <summary>The prompts and every interactable of the town.</summary>
 public class TownTests : GameTest
 {
     public TownTests() => Run("click Play", "wait 1");
